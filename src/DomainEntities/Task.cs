@@ -1,7 +1,6 @@
 #region Directives
 using System;
 using System.Collections.Generic;
-using Entities.ViewModelEntities.Drafts ;
 
 #endregion
 

@@ -11,7 +11,7 @@ namespace Entities.ViewModelEntities
     /// </summary>
     public class Hierarchy : EntitiesBase
     {
-        public IList<BusinessUnit> BusinessUnits { get; set; }
+        public IList<DomainEntities.BusinessUnit> BusinessUnits { get; set; }
         public int BusinessUnitID { get; set; }
         public string BusinessUnitName { get; set; }
         public int CountryID { get; set; }

@@ -94,7 +94,7 @@ namespace Entities.ViewModelEntities
 
         public List<UserManagementViewModelEntities> lstVMUsers { get; set; }
 
-        public PageingModel PageingModel { get; set; }
+        public Favourite.Pagger PageingModel { get; set; }
 
         /// <summary>
         /// Required makes group selection mandatory wherever this model is validated, including
@@ -113,7 +113,7 @@ namespace Entities.ViewModelEntities
     }
     public class LstUser
     {
-        public PageingModel PageingModel { get; set; }
+        public Favourite.Pagger PageingModel { get; set; }
     }
 
     /// <summary>

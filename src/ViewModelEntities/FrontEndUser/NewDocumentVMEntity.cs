@@ -253,7 +253,7 @@ namespace Entities.ViewModelEntities.FrontEndUser
         /// <summary>
         /// Specifies the paginggation model information
         /// </summary>
-        public PageingModel PageingModel { get; set; }
+        public Favourite.Pagger PageingModel { get; set; }
         /// <summary>
         /// Specifies the page number
         /// </summary>

@@ -5,7 +5,6 @@ using System.Web.Mvc;
 using System.ComponentModel.DataAnnotations;
 using System.Web;
 using Entities.ViewModelEntities.Admin.MetaData;
-using Entities.ViewModelEntities.Admin.BusinessUnit;
 
 namespace Entities.ViewModelEntities.FrontEndUser.Document
 {
