@@ -79,7 +79,7 @@ namespace Entities.ViewModelEntities
         public string PhoneNo { get; set; }
 
         [Required(ErrorMessage = "Required")]
-        [RegularExpression(@"^([a-zA-Z0-9_\-\.]+)@[a-z0-9-]+(\.[a-z0-9-]+)*(\.[a-z]{1,3})$", ErrorMessage = "Please enter valid Email id.")]    
+        [RegularExpression(@"^([a-zA-Z0-9_\-\.]+)@[a-zA-Z0-9-]+(\.[a-zA-Z0-9-]+)*(\.[a-zA-Z]+)$", ErrorMessage = "Please enter valid Email id.")]    
         public string EmailID { get; set; }
 
         public int SerialNumber { get; set; }

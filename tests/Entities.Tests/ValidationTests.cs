@@ -34,6 +34,7 @@ namespace Entities.Tests
         [InlineData("PhoneNo=12345", "PhoneNo", "Phone No. should be numeric 10 digit.")]
         [InlineData("UserName=a1", "SelectedGroup", "Required.")]
         [InlineData("UserName=a1&Password=secret1&FirstName=Ann&EmailID=ann@example.com&SelectedGroup=2&PhoneNo=(555) 123-4567", null, null)]
+        [InlineData("UserName=a1&Password=secret1&FirstName=Ann&EmailID=Ann@Example.info&SelectedGroup=2", null, null)]
         public void UserFormReportsItsRules(string form, string field, string message)
         {
             AssertOutcome(typeof(UserManagementViewModelEntities), form, field, message);
