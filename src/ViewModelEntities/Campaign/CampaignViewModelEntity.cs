@@ -10,13 +10,12 @@ namespace Entities.ViewModelEntities.Campaign
     public class CampaignViewModelEntity
     {
         /// <summary>
-        /// The constructor assigns this instance, so Pagger is never null when a campaign page
-        /// model is first created.
+        /// The constructor creates the pager, so Pagger is never null when a campaign page model is
+        /// first created.
         /// </summary>
-        Pagger _Pagger = new Pagger();
         public CampaignViewModelEntity()
         {
-            Pagger = _Pagger;
+            Pagger = new Pagger();
         }
         public List<CampaignBase> lstCampaign
         {

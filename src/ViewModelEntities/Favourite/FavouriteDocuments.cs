@@ -14,15 +14,9 @@ namespace Entities.ViewModelEntities.Favourite
         /// A pager is created with every instance, so Pagger is not null after construction unless
         /// it is later set to null.
         /// </summary>
-        private Pagger _Pagger = new Pagger();
-
-        /// <summary>
-        /// Assigns the pager field to the public property; setting the property later does not
-        /// change the field.
-        /// </summary>
         public FavouriteDocuments()
         {
-            Pagger = _Pagger;
+            Pagger = new Pagger();
         }
         /// <summary>
         /// Specifies the document listing
