@@ -17,7 +17,7 @@ using Xunit;
 namespace Entities.Tests
 {
     /// <summary>
-    /// The list, paging, dropdown, tree and document jobs: posted forms bound through DefaultModelBinder.
+    /// List, paging, dropdown, tree and document models filled from posted forms through DefaultModelBinder.
     /// </summary>
     public class BindingTests
     {

@@ -12,7 +12,7 @@ using Xunit;
 namespace Entities.Tests
 {
     /// <summary>
-    /// Jobs admin-forms, user-form and personal-document: a posted form bound and validated through DefaultModelBinder.
+    /// Admin, user and personal-document forms, posted, bound and validated through DefaultModelBinder.
     /// </summary>
     public class ValidationTests
     {
